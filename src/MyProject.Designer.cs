@@ -17,6 +17,14 @@ namespace SendKeyBrd {
                 this.Context = new global::Microsoft.VisualBasic.MyServices.Internal.ContextValue<TSource>();
                 #pragma warning restore 0162
             }
+            [global::System.Diagnostics.DebuggerHidden()]
+            public TSource GetInstance {
+                get {
+                    if (this.Context.Value == null)
+                        this.Context.Value = new TSource();
+                    return this.Context.Value;
+                }
+            }
         }
         
         #pragma warning disable 0414
