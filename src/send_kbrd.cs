@@ -11,7 +11,7 @@ namespace SendKeyBrd
         [global::System.Diagnostics.DebuggerHidden()]
         public override bool Equals(object obj)
         {
-            return base.Equals((object)obj);
+            return base.Equals(obj);
         }
 
         /// <summary>Returns the hash code for this instance.</summary>
